@@ -129,6 +129,9 @@ public class Vender : MonoBehaviour
     {
         yield return new WaitForSeconds(1f);
 
+        // Copies the typed price into this row, as Alert does, so the new price is sent.
+        datos.puja = input.value;
+
         WWWForm form = new WWWForm();
 
 

@@ -3772,3 +3772,505 @@ public class soapservicewsdl : System.Web.Services.Protocols.SoapHttpClientProto
         }
     }
 }
+
+/// <summary>
+/// The service's data types. Each complex type is named and namespaced as the WSDL names it, so
+/// replies typed ns:Name decode into it; each ArrayOf type is a list that travels as a
+/// SOAP-encoded array. Player, PlayerExchangemarket, NewsItem and Position are the app's own
+/// model classes too and live in their own files.
+/// </summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfUserid : System.Collections.Generic.List<int> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerid : System.Collections.Generic.List<int> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfTitleid : System.Collections.Generic.List<int> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfLogin : System.Collections.Generic.List<string> {}
+
+/// <summary>A manager's yes/no answer in the multi-user checks (permission, budget state).</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class PlayerState { public int userid; public bool state; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerState : System.Collections.Generic.List<PlayerState> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class UserItem { public int id; public string login; public string firstname; public string name; public int communityid; public int points; public int budget; public int teamvalue; }
+
+/// <summary>A manager's points, in total or on one gameday.</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class PlayerPoints { public int userid; public int points; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerPoints : System.Collections.Generic.List<PlayerPoints> {}
+
+/// <summary>id is the gameday's id (the ...id operations take it), gameday its number.</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class GamedayItem { public int id; public int gameday; public string date; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfGamedayItem : System.Collections.Generic.List<GamedayItem> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerExchangemarket : System.Collections.Generic.List<PlayerExchangemarket> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfNewsItem : System.Collections.Generic.List<NewsItem> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class Club { public int id; public string name; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfClub : System.Collections.Generic.List<Club> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayer : System.Collections.Generic.List<Player> {}
+
+/// <summary>A player of a manager's squad, with the club by id.</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class PlayerInfo { public int id; public string name; public int clubid; public Position position; public int quote; public int points; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerInfo : System.Collections.Generic.List<PlayerInfo> {}
+
+/// <summary>A manager in a ranking; points are those the ranking counts.</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class User { public int id; public string login; public string name; public int points; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfUser : System.Collections.Generic.List<User> {}
+
+/// <summary>A transfer; user id 0 is the computer.</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class TransferItem { public int playerid; public string name; public int fromuserid; public int touserid; public int price; public int gameday; public string date; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfTransferItem : System.Collections.Generic.List<TransferItem> {}
+
+/// <summary>A player in a manager's lineup or squad, with his points on the gameday asked.</summary>
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class Playerlineup { public int userid; public int playerid; public string name; public Position position; public int points; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerlineup : System.Collections.Generic.List<Playerlineup> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfArrayOfPlayerlineup : System.Collections.Generic.List<ArrayOfPlayerlineup> {}
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class TradableMatchStats { public int playerid; public int gameday; public int points; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class Playerscore { public int playerid; public string name; public Position position; public int points; }
+
+[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
+public class ArrayOfPlayerscore : System.Collections.Generic.List<Playerscore> {}
+
+/// <summary>
+/// One Completed delegate and event-args class per operation. Result rethrows the call's Error
+/// (wrapped in a TargetInvocationException) or throws InvalidOperationException when the call
+/// was cancelled, before handing out results[0].
+/// </summary>
+public delegate void checkPermissionsCompletedEventHandler(object sender, checkPermissionsCompletedEventArgs e);
+public class checkPermissionsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal checkPermissionsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void checkmultiPermissionsCompletedEventHandler(object sender, checkmultiPermissionsCompletedEventArgs e);
+public class checkmultiPermissionsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal checkmultiPermissionsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerState Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerState)(this.results[0])); } } }
+
+public delegate void checkcommunitypermissionsCompletedEventHandler(object sender, checkcommunitypermissionsCompletedEventArgs e);
+public class checkcommunitypermissionsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal checkcommunitypermissionsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getsoapservicereleaseCompletedEventHandler(object sender, getsoapservicereleaseCompletedEventArgs e);
+public class getsoapservicereleaseCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getsoapservicereleaseCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getuseridCompletedEventHandler(object sender, getuseridCompletedEventArgs e);
+public class getuseridCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuseridCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getloginCompletedEventHandler(object sender, getloginCompletedEventArgs e);
+public class getloginCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getloginCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getUserInformationCompletedEventHandler(object sender, getUserInformationCompletedEventArgs e);
+public class getUserInformationCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getUserInformationCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public UserItem Result { get { this.RaiseExceptionIfNecessary(); return ((UserItem)(this.results[0])); } } }
+
+public delegate void getusersfirstnameCompletedEventHandler(object sender, getusersfirstnameCompletedEventArgs e);
+public class getusersfirstnameCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusersfirstnameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getusersnameCompletedEventHandler(object sender, getusersnameCompletedEventArgs e);
+public class getusersnameCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusersnameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getuserspointsCompletedEventHandler(object sender, getuserspointsCompletedEventArgs e);
+public class getuserspointsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserspointsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getmultiuserspointsCompletedEventHandler(object sender, getmultiuserspointsCompletedEventArgs e);
+public class getmultiuserspointsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getmultiuserspointsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerPoints Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerPoints)(this.results[0])); } } }
+
+public delegate void getusersgamdaybudgetstateCompletedEventHandler(object sender, getusersgamdaybudgetstateCompletedEventArgs e);
+public class getusersgamdaybudgetstateCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusersgamdaybudgetstateCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getmultiusersgamdaybudgetstateCompletedEventHandler(object sender, getmultiusersgamdaybudgetstateCompletedEventArgs e);
+public class getmultiusersgamdaybudgetstateCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getmultiusersgamdaybudgetstateCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerState Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerState)(this.results[0])); } } }
+
+public delegate void getusersdescriptionCompletedEventHandler(object sender, getusersdescriptionCompletedEventArgs e);
+public class getusersdescriptionCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusersdescriptionCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getteamvalueCompletedEventHandler(object sender, getteamvalueCompletedEventArgs e);
+public class getteamvalueCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getteamvalueCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getteamsizeCompletedEventHandler(object sender, getteamsizeCompletedEventArgs e);
+public class getteamsizeCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getteamsizeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getcommunityidCompletedEventHandler(object sender, getcommunityidCompletedEventArgs e);
+public class getcommunityidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcommunityidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getcommunitynameCompletedEventHandler(object sender, getcommunitynameCompletedEventArgs e);
+public class getcommunitynameCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcommunitynameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getcommunitynamebyuseridCompletedEventHandler(object sender, getcommunitynamebyuseridCompletedEventArgs e);
+public class getcommunitynamebyuseridCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcommunitynamebyuseridCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getuserloginsCompletedEventHandler(object sender, getuserloginsCompletedEventArgs e);
+public class getuserloginsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserloginsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfLogin Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfLogin)(this.results[0])); } } }
+
+public delegate void getuseridsCompletedEventHandler(object sender, getuseridsCompletedEventArgs e);
+public class getuseridsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuseridsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUserid Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUserid)(this.results[0])); } } }
+
+public delegate void getgamedaysCompletedEventHandler(object sender, getgamedaysCompletedEventArgs e);
+public class getgamedaysCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getgamedaysCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfGamedayItem Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfGamedayItem)(this.results[0])); } } }
+
+public delegate void getcommunityadminsCompletedEventHandler(object sender, getcommunityadminsCompletedEventArgs e);
+public class getcommunityadminsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcommunityadminsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUserid Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUserid)(this.results[0])); } } }
+
+public delegate void getcommunitymarketCompletedEventHandler(object sender, getcommunitymarketCompletedEventArgs e);
+public class getcommunitymarketCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcommunitymarketCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerExchangemarket Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerExchangemarket)(this.results[0])); } } }
+
+public delegate void getplayerbyidCompletedEventHandler(object sender, getplayerbyidCompletedEventArgs e);
+public class getplayerbyidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayerbyidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public Player Result { get { this.RaiseExceptionIfNecessary(); return ((Player)(this.results[0])); } } }
+
+public delegate void getusergamedaypointsCompletedEventHandler(object sender, getusergamedaypointsCompletedEventArgs e);
+public class getusergamedaypointsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusergamedaypointsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getusergamedaypointsidCompletedEventHandler(object sender, getusergamedaypointsidCompletedEventArgs e);
+public class getusergamedaypointsidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusergamedaypointsidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getmultiusergamedaypointsCompletedEventHandler(object sender, getmultiusergamedaypointsCompletedEventArgs e);
+public class getmultiusergamedaypointsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getmultiusergamedaypointsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerPoints Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerPoints)(this.results[0])); } } }
+
+public delegate void getmultiusergamedaypointsidCompletedEventHandler(object sender, getmultiusergamedaypointsidCompletedEventArgs e);
+public class getmultiusergamedaypointsidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getmultiusergamedaypointsidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerPoints Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerPoints)(this.results[0])); } } }
+
+public delegate void getlatestgamedayCompletedEventHandler(object sender, getlatestgamedayCompletedEventArgs e);
+public class getlatestgamedayCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getlatestgamedayCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getlatestgamedayidCompletedEventHandler(object sender, getlatestgamedayidCompletedEventArgs e);
+public class getlatestgamedayidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getlatestgamedayidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getcomputernewsCompletedEventHandler(object sender, getcomputernewsCompletedEventArgs e);
+public class getcomputernewsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcomputernewsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfNewsItem Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfNewsItem)(this.results[0])); } } }
+
+public delegate void communityexistsCompletedEventHandler(object sender, communityexistsCompletedEventArgs e);
+public class communityexistsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal communityexistsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getclubsCompletedEventHandler(object sender, getclubsCompletedEventArgs e);
+public class getclubsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getclubsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfClub Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfClub)(this.results[0])); } } }
+
+public delegate void getplayersbyclubidCompletedEventHandler(object sender, getplayersbyclubidCompletedEventArgs e);
+public class getplayersbyclubidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayersbyclubidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayer Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayer)(this.results[0])); } } }
+
+public delegate void getplayersbyclubidinclretiredCompletedEventHandler(object sender, getplayersbyclubidinclretiredCompletedEventArgs e);
+public class getplayersbyclubidinclretiredCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayersbyclubidinclretiredCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayer Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayer)(this.results[0])); } } }
+
+public delegate void getplayerssportaldeidCompletedEventHandler(object sender, getplayerssportaldeidCompletedEventArgs e);
+public class getplayerssportaldeidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayerssportaldeidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getplayerbysportaldeidCompletedEventHandler(object sender, getplayerbysportaldeidCompletedEventArgs e);
+public class getplayerbysportaldeidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayerbysportaldeidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getplayersbyuseridCompletedEventHandler(object sender, getplayersbyuseridCompletedEventArgs e);
+public class getplayersbyuseridCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayersbyuseridCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayer Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayer)(this.results[0])); } } }
+
+public delegate void getplayersinfobyuseridCompletedEventHandler(object sender, getplayersinfobyuseridCompletedEventArgs e);
+public class getplayersinfobyuseridCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayersinfobyuseridCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerInfo Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerInfo)(this.results[0])); } } }
+
+public delegate void getpartnerrankingCompletedEventHandler(object sender, getpartnerrankingCompletedEventArgs e);
+public class getpartnerrankingCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getpartnerrankingCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUser Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUser)(this.results[0])); } } }
+
+public delegate void getlastpartnerrankingCompletedEventHandler(object sender, getlastpartnerrankingCompletedEventArgs e);
+public class getlastpartnerrankingCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getlastpartnerrankingCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUser Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUser)(this.results[0])); } } }
+
+public delegate void getservicerankingCompletedEventHandler(object sender, getservicerankingCompletedEventArgs e);
+public class getservicerankingCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getservicerankingCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUser Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUser)(this.results[0])); } } }
+
+public delegate void signupserviceCompletedEventHandler(object sender, signupserviceCompletedEventArgs e);
+public class signupserviceCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal signupserviceCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getserviceexpirationdateCompletedEventHandler(object sender, getserviceexpirationdateCompletedEventArgs e);
+public class getserviceexpirationdateCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getserviceexpirationdateCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public string Result { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } } }
+
+public delegate void getregisteredusersCompletedEventHandler(object sender, getregisteredusersCompletedEventArgs e);
+public class getregisteredusersCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getregisteredusersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUserid Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUserid)(this.results[0])); } } }
+
+public delegate void postcommunitynewsCompletedEventHandler(object sender, postcommunitynewsCompletedEventArgs e);
+public class postcommunitynewsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal postcommunitynewsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void postusernewsCompletedEventHandler(object sender, postusernewsCompletedEventArgs e);
+public class postusernewsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal postusernewsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void postmultiusernewsCompletedEventHandler(object sender, postmultiusernewsCompletedEventArgs e);
+public class postmultiusernewsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal postmultiusernewsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void postadminnewsCompletedEventHandler(object sender, postadminnewsCompletedEventArgs e);
+public class postadminnewsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal postadminnewsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getcurrentbudgetCompletedEventHandler(object sender, getcurrentbudgetCompletedEventArgs e);
+public class getcurrentbudgetCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcurrentbudgetCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void setuserbonusCompletedEventHandler(object sender, setuserbonusCompletedEventArgs e);
+public class setuserbonusCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal setuserbonusCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getcommunitybonusCompletedEventHandler(object sender, getcommunitybonusCompletedEventArgs e);
+public class getcommunitybonusCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getcommunitybonusCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getuserbonusCompletedEventHandler(object sender, getuserbonusCompletedEventArgs e);
+public class getuserbonusCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserbonusCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getuserpenaltyCompletedEventHandler(object sender, getuserpenaltyCompletedEventArgs e);
+public class getuserpenaltyCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserpenaltyCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void setusertitleCompletedEventHandler(object sender, setusertitleCompletedEventArgs e);
+public class setusertitleCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal setusertitleCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void deleteusertitleCompletedEventHandler(object sender, deleteusertitleCompletedEventArgs e);
+public class deleteusertitleCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal deleteusertitleCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void deleteteamtitleCompletedEventHandler(object sender, deleteteamtitleCompletedEventArgs e);
+public class deleteteamtitleCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal deleteteamtitleCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getusertitleCompletedEventHandler(object sender, getusertitleCompletedEventArgs e);
+public class getusertitleCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusertitleCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfTitleid Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfTitleid)(this.results[0])); } } }
+
+public delegate void cancelserviceCompletedEventHandler(object sender, cancelserviceCompletedEventArgs e);
+public class cancelserviceCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal cancelserviceCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } } }
+
+public delegate void getuserspublictransfersCompletedEventHandler(object sender, getuserspublictransfersCompletedEventArgs e);
+public class getuserspublictransfersCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserspublictransfersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfTransferItem Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfTransferItem)(this.results[0])); } } }
+
+public delegate void getusertransfersCompletedEventHandler(object sender, getusertransfersCompletedEventArgs e);
+public class getusertransfersCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusertransfersCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfTransferItem Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfTransferItem)(this.results[0])); } } }
+
+public delegate void getplayersboughtCompletedEventHandler(object sender, getplayersboughtCompletedEventArgs e);
+public class getplayersboughtCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayersboughtCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfTransferItem Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfTransferItem)(this.results[0])); } } }
+
+public delegate void getplayerssoldCompletedEventHandler(object sender, getplayerssoldCompletedEventArgs e);
+public class getplayerssoldCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayerssoldCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfTransferItem Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfTransferItem)(this.results[0])); } } }
+
+public delegate void getuserscurrentlineupCompletedEventHandler(object sender, getuserscurrentlineupCompletedEventArgs e);
+public class getuserscurrentlineupCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserscurrentlineupCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getuserslineupbygamedayCompletedEventHandler(object sender, getuserslineupbygamedayCompletedEventArgs e);
+public class getuserslineupbygamedayCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserslineupbygamedayCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getuserslineupbygamedayidCompletedEventHandler(object sender, getuserslineupbygamedayidCompletedEventArgs e);
+public class getuserslineupbygamedayidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuserslineupbygamedayidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getalluserscurrentlineupCompletedEventHandler(object sender, getalluserscurrentlineupCompletedEventArgs e);
+public class getalluserscurrentlineupCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getalluserscurrentlineupCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getalluserslineupbygamedayCompletedEventHandler(object sender, getalluserslineupbygamedayCompletedEventArgs e);
+public class getalluserslineupbygamedayCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getalluserslineupbygamedayCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getplayergamedaypointsCompletedEventHandler(object sender, getplayergamedaypointsCompletedEventArgs e);
+public class getplayergamedaypointsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayergamedaypointsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getplayergamedaystatisticsCompletedEventHandler(object sender, getplayergamedaystatisticsCompletedEventArgs e);
+public class getplayergamedaystatisticsCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayergamedaystatisticsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public TradableMatchStats Result { get { this.RaiseExceptionIfNecessary(); return ((TradableMatchStats)(this.results[0])); } } }
+
+public delegate void getplayergamedaystatisticsidCompletedEventHandler(object sender, getplayergamedaystatisticsidCompletedEventArgs e);
+public class getplayergamedaystatisticsidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getplayergamedaystatisticsidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public TradableMatchStats Result { get { this.RaiseExceptionIfNecessary(); return ((TradableMatchStats)(this.results[0])); } } }
+
+public delegate void getquoteCompletedEventHandler(object sender, getquoteCompletedEventArgs e);
+public class getquoteCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getquoteCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public int Result { get { this.RaiseExceptionIfNecessary(); return ((int)(this.results[0])); } } }
+
+public delegate void getuseridsbyplayerCompletedEventHandler(object sender, getuseridsbyplayerCompletedEventArgs e);
+public class getuseridsbyplayerCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getuseridsbyplayerCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfUserid Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfUserid)(this.results[0])); } } }
+
+public delegate void getwatchlistsbyplayerCompletedEventHandler(object sender, getwatchlistsbyplayerCompletedEventArgs e);
+public class getwatchlistsbyplayerCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getwatchlistsbyplayerCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerid Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerid)(this.results[0])); } } }
+
+public delegate void getusersplayerbygamedayCompletedEventHandler(object sender, getusersplayerbygamedayCompletedEventArgs e);
+public class getusersplayerbygamedayCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusersplayerbygamedayCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getusersplayerbygamedayidCompletedEventHandler(object sender, getusersplayerbygamedayidCompletedEventArgs e);
+public class getusersplayerbygamedayidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getusersplayerbygamedayidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getmultiusersplayerbygamedayCompletedEventHandler(object sender, getmultiusersplayerbygamedayCompletedEventArgs e);
+public class getmultiusersplayerbygamedayCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getmultiusersplayerbygamedayCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getmultiusersplayerbygamedayidCompletedEventHandler(object sender, getmultiusersplayerbygamedayidCompletedEventArgs e);
+public class getmultiusersplayerbygamedayidCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getmultiusersplayerbygamedayidCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfArrayOfPlayerlineup Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfArrayOfPlayerlineup)(this.results[0])); } } }
+
+public delegate void getbestlineupbygamedayCompletedEventHandler(object sender, getbestlineupbygamedayCompletedEventArgs e);
+public class getbestlineupbygamedayCompletedEventArgs : AsyncCompletedEventArgs { private object[] results;
+    internal getbestlineupbygamedayCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+    public ArrayOfPlayerscore Result { get { this.RaiseExceptionIfNecessary(); return ((ArrayOfPlayerscore)(this.results[0])); } } }
