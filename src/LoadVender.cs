@@ -19,13 +19,16 @@ public class LoadVender : Vista {
 	{
 		Limpiar();
 		foreach (PlayerExchangemarket p in Comunio.instance.mercadovender)
-			Jugador(prefab,p,p.puja);
+			Jugador(prefab,p,p.recommendedprice,p.puja);
 		foreach (PlayerExchangemarket p in Comunio.instance.mercadoEnVenta)
-			Jugador(prefabQuitar,p,p.recommendedprice.ToString()).name="Quitar"+p.id;
+			Jugador(prefabQuitar,p,p.quote,p.recommendedprice.ToString()).name="Quitar"+p.id;
 		Reposicionar();
 	}
 
-	GameObject Jugador(GameObject modelo,PlayerExchangemarket p,string precio)
+	/// <summary>
+	/// The sell page gives a player's value where the market page gives the recommended price.
+	/// </summary>
+	GameObject Jugador(GameObject modelo,PlayerExchangemarket p,int valor,string precio)
 	{
 		GameObject fila=Fila(modelo);
 		DatosMercado d=fila.GetComponent<DatosMercado>();
@@ -34,7 +37,7 @@ public class LoadVender : Vista {
 		d.datos=p;
 		fila.GetComponentInChildren<UIInput>().value=precio;
 		Texto(fila,"Nombre",p.name);
-		Texto(fila,"Valor",Dinero(p.quote));
+		Texto(fila,"Valor",Dinero(valor));
 		Texto(fila,"Puntos",p.points.ToString());
 		Texto(fila,"Posicion",Comunio.instance.Posicion(p.position));
 		Hijo<UISprite>(fila,"Escudo").spriteName=p.club;

@@ -3779,23 +3779,18 @@ public class soapservicewsdl : System.Web.Services.Protocols.SoapHttpClientProto
 /// SOAP-encoded array. Player, PlayerExchangemarket, NewsItem and Position are the app's own
 /// model classes too and live in their own files.
 /// </summary>
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfUserid : System.Collections.Generic.List<int> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerid : System.Collections.Generic.List<int> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfTitleid : System.Collections.Generic.List<int> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfLogin : System.Collections.Generic.List<string> {}
 
 /// <summary>A manager's yes/no answer in the multi-user checks (permission, budget state).</summary>
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class PlayerState { public int userid; public bool state; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerState : System.Collections.Generic.List<PlayerState> {}
 
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
@@ -3805,61 +3800,50 @@ public class UserItem { public int id; public string login; public string firstn
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class PlayerPoints { public int userid; public int points; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerPoints : System.Collections.Generic.List<PlayerPoints> {}
 
 /// <summary>id is the gameday's id (the ...id operations take it), gameday its number.</summary>
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class GamedayItem { public int id; public int gameday; public string date; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfGamedayItem : System.Collections.Generic.List<GamedayItem> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerExchangemarket : System.Collections.Generic.List<PlayerExchangemarket> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfNewsItem : System.Collections.Generic.List<NewsItem> {}
 
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class Club { public int id; public string name; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfClub : System.Collections.Generic.List<Club> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayer : System.Collections.Generic.List<Player> {}
 
 /// <summary>A player of a manager's squad, with the club by id.</summary>
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class PlayerInfo { public int id; public string name; public int clubid; public Position position; public int quote; public int points; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerInfo : System.Collections.Generic.List<PlayerInfo> {}
 
 /// <summary>A manager in a ranking; points are those the ranking counts.</summary>
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class User { public int id; public string login; public string name; public int points; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfUser : System.Collections.Generic.List<User> {}
 
 /// <summary>A transfer; user id 0 is the computer.</summary>
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class TransferItem { public int playerid; public string name; public int fromuserid; public int touserid; public int price; public int gameday; public string date; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfTransferItem : System.Collections.Generic.List<TransferItem> {}
 
 /// <summary>A player in a manager's lineup or squad, with his points on the gameday asked.</summary>
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class Playerlineup { public int userid; public int playerid; public string name; public Position position; public int points; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerlineup : System.Collections.Generic.List<Playerlineup> {}
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
-public class ArrayOfArrayOfPlayerlineup : System.Collections.Generic.List<ArrayOfPlayerlineup> {}
+public class ArrayOfArrayOfPlayerlineup : System.Collections.Generic.List<Playerlineup[]> {}
 
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class TradableMatchStats { public int playerid; public int gameday; public int points; }
@@ -3867,7 +3851,6 @@ public class TradableMatchStats { public int playerid; public int gameday; publi
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class Playerscore { public int playerid; public string name; public Position position; public int points; }
 
-[System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]
 public class ArrayOfPlayerscore : System.Collections.Generic.List<Playerscore> {}
 
 /// <summary>

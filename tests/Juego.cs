@@ -51,6 +51,18 @@ public sealed class Juego : IDisposable
 		return impreso + salida;
 	}
 
+	/// <summary>Each part must be found in the text, each one after the one before.</summary>
+	public static void Ve(string texto, params string[] partes)
+	{
+		int i = 0;
+		foreach (string p in partes)
+		{
+			int k = texto.IndexOf(p, i, StringComparison.Ordinal);
+			if (k < 0) throw new Xunit.Sdk.XunitException("\"" + p + "\" not found after char " + i + " in:\n" + texto);
+			i = k + p.Length;
+		}
+	}
+
 	public string Entrar(string usuario = "demo", string clave = "secreto")
 	{
 		return Hacer("set Comunio username " + usuario, "set Comunio Pass " + clave, "press Comunio Log");

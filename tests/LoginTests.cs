@@ -1,17 +1,19 @@
+using UnityEngine;
 using Xunit;
 
 public class LoginTests
 {
+	// Job 1: news, team, community and ideal eleven are read, then GamePlay opens on the lineup.
 	[Fact]
 	public void LoginOpensGamePlayOnTheLineup()
 	{
 		using (Juego j = new Juego())
 		{
-			j.Entrar();
-			Assert.Equal("GamePlay", UnityEngine.Application.loadedLevelName);
-			string alineacion = j.Hacer("show Alineacion");
-			Assert.Contains("Nombre \"Álvaro Ortega\"", alineacion);
-			Assert.Contains("PuntosEquipo \"57\"", j.Hacer("show PuntosEquipo"));
+			Assert.Contains("[activity] Conectando...", j.Entrar());
+			Assert.Equal("GamePlay", Application.loadedLevelName);
+			Assert.Equal("Liga de Amigos", Comunio.instance.community_name);
+			// the matchday comes from the news' ideal eleven, the "Once" mark from the eleven itself
+			Juego.Ve(j.Hacer("show Alineacion"), "Nombre \"Álvaro Ortega\"", "Nombre \"Iker Ruiz\"", "Once", "Jornada \"15\"");
 		}
 	}
 
@@ -20,9 +22,21 @@ public class LoginTests
 	{
 		using (Juego j = new Juego())
 		{
-			Assert.Contains("[alert] Su contraseña no coincide", j.Entrar("demo", "otra"));
-			Assert.Contains("[alert] Sus datos son incorrectos", j.Entrar("nadie", "otra"));
-			Assert.Equal("Login", UnityEngine.Application.loadedLevelName);
+			Assert.Contains("[alert] Su contraseña no coincide [Aceptar]", j.Entrar("demo", "otra"));
+			Assert.Contains("[alert] Sus datos son incorrectos [Aceptar]", j.Entrar("nadie", "otra"));
+			Assert.Equal("Login", Application.loadedLevelName);
+		}
+	}
+
+	[Fact]
+	public void PassIsCutToEightCharacters()
+	{
+		using (Juego j = new Juego())
+		{
+			j.Hacer("set Comunio Pass 0123456789");
+			Assert.Equal("01234567", Comunio.instance.pass);
+			j.Hacer("set Comunio Pass corta");
+			Assert.Equal("corta", Comunio.instance.pass);
 		}
 	}
 }
