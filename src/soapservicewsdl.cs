@@ -3776,8 +3776,8 @@ public class soapservicewsdl : System.Web.Services.Protocols.SoapHttpClientProto
 /// <summary>
 /// The service's data types. Each complex type is named and namespaced as the WSDL names it, so
 /// replies typed ns:Name decode into it; each ArrayOf type is a list that travels as a
-/// SOAP-encoded array. Player, PlayerExchangemarket, NewsItem and Position are the app's own
-/// model classes too and live in their own files.
+/// SOAP-encoded array and needs no attribute. Player, PlayerExchangemarket, NewsItem and
+/// Position are the app's own model classes too and live in their own files.
 /// </summary>
 public class ArrayOfUserid : System.Collections.Generic.List<int> {}
 
@@ -3843,6 +3843,10 @@ public class Playerlineup { public int userid; public int playerid; public strin
 
 public class ArrayOfPlayerlineup : System.Collections.Generic.List<Playerlineup> {}
 
+/// <summary>
+/// One lineup per user. The items are plain arrays: the SOAP reader decodes an array nested in an
+/// array as Playerlineup[], and fails to cast it to a list type.
+/// </summary>
 public class ArrayOfArrayOfPlayerlineup : System.Collections.Generic.List<Playerlineup[]> {}
 
 [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.comunio.es/soapservice.php?wsdl")]

@@ -71,8 +71,8 @@ def _find(rows, v, what, key="id"):
         raise Fault("unknown %s %s" % (what, v))
 
 
-def _user(L, a, k="userid"):
-    return _find(L.USERS, a[k], "user id")
+def _user(L, a):
+    return _find(L.USERS, a["userid"], "user id")
 
 
 def _users(L, a):
@@ -116,7 +116,18 @@ def _line(L, u, ids, g):
                  points=_player(L, i)["gameday_points"][g]) for i in ids]
 
 
-def _rank(L, users, pts):
+def _own(L, a, key, current=False):
+    """The user's lineup or squad (key) with each player's points on the gameday asked, or the current one."""
+    u = _user(L, a)
+    return _line(L, u, u[key], L.GAMEDAY if current else _gameday(L, a))
+
+
+def _stats(L, a):
+    p, g = _player(L, a["playerid"]), _gameday(L, a)
+    return dict(playerid=p["id"], gameday=g, points=p["gameday_points"][g])
+
+
+def _rank(users, pts):
     return [dict(u, points=pts(u)) for u in sorted(users, key=lambda u: -pts(u))]
 
 
@@ -156,7 +167,8 @@ def _bonus(u, amount):
 
 
 def _best(L, g):
-    by = lambda pos, n: sorted((p for p in L.PLAYERS if p["position"] == pos), key=lambda p: -p["gameday_points"][g])[:n]
+    by = lambda pos, n: sorted((p for p in L.PLAYERS if p["position"] == pos),
+                               key=lambda p: -p["gameday_points"][g])[:n]
     return [dict(p, playerid=p["id"], points=p["gameday_points"][g])
             for pos, n in [("keeper", 1), ("defender", 4), ("midfielder", 4), ("striker", 2)] for p in by(pos, n)]
 
@@ -168,23 +180,25 @@ def _information(L, a):
     return dict(u, communityid=L.COMMUNITY["id"], budget=u["money"], teamvalue=sum(p["quote"] for p in _team(L, u)))
 
 
+# the service runs to the season's end, the 38th gameday
 _season_end = lambda L: str(datetime.date.fromisoformat(L.GAMEDAYS[0]["date"]) + datetime.timedelta(7 * 37))
 _team = lambda L, u: [_player(L, i) for i in u["players"]]
-_g = lambda L, a: _gameday(L, a)
 
 # operation name -> (return type, function of the league and the arguments)
 OPS = {
     "checkPermissions": ("boolean", lambda L, a: _user(L, a)["service"]),
-    "checkmultiPermissions": ("[PlayerState]", lambda L, a: [dict(userid=u["id"], state=u["service"]) for u in _users(L, a)]),
+    "checkmultiPermissions": ("[PlayerState]", lambda L, a: [dict(userid=u["id"], state=u["service"])
+                                                             for u in _users(L, a)]),
     "checkcommunitypermissions": ("boolean", lambda L, a: _user(L, a)["admin"]),
-    "getsoapservicerelease": ("int", lambda L, a: 1),
+    "getsoapservicerelease": ("int", lambda L, a: 1),  # this stand-in's own release
     "getuserid": ("int", lambda L, a: _find(L.USERS, a["login"], "login", "login")["id"]),
     "getlogin": ("string", lambda L, a: _user(L, a)["login"]),
     "getUserInformation": ("UserItem", _information),
     "getusersfirstname": ("string", lambda L, a: _user(L, a)["firstname"]),
     "getusersname": ("string", lambda L, a: _user(L, a)["name"]),
     "getuserspoints": ("int", lambda L, a: _user(L, a)["points"]),
-    "getmultiuserspoints": ("[PlayerPoints]", lambda L, a: [dict(userid=u["id"], points=u["points"]) for u in _users(L, a)]),
+    "getmultiuserspoints": ("[PlayerPoints]", lambda L, a: [dict(userid=u["id"], points=u["points"])
+                                                            for u in _users(L, a)]),
     "getusersgamdaybudgetstate": ("boolean", lambda L, a: _user(L, a)["money"] >= 0),
     "getmultiusersgamdaybudgetstate": ("[PlayerState]", lambda L, a: [dict(userid=u["id"], state=u["money"] >= 0)
                                                                       for u in _users(L, a)]),
@@ -199,31 +213,34 @@ OPS = {
     "getgamedays": ("[GamedayItem]", lambda L, a: L.GAMEDAYS),
     "getcommunityadmins": ("[int]", lambda L, a: [u["id"] for u in _members(L, a["communityid"]) if u["admin"]]),
     "getcommunitymarket": ("[PlayerExchangemarket]", lambda L, a: _community(L, a["communityid"]) and [dict(
-        _p(L, _player(L, m["player"])), ownername=_find(L.USERS, m["owner"], "user id")["login"] if m["owner"] else "Computer",
-        recommendedprice=m["price"], placeddate=m["date"]) for m in L.MARKET]),
+        _p(L, _player(L, m["player"])), recommendedprice=m["price"], placeddate=m["date"],
+        ownername=_find(L.USERS, m["owner"], "user id")["login"] if m["owner"] else "Computer") for m in L.MARKET]),
     "getplayerbyid": ("Player", lambda L, a: _p(L, _player(L, a["playerid"]))),
-    "getusergamedaypoints": ("int", lambda L, a: _user(L, a)["gameday_points"][_g(L, a)]),
-    "getmultiusergamedaypoints": ("[PlayerPoints]", lambda L, a: [dict(userid=u["id"], points=u["gameday_points"][_g(L, a)])
-                                                                  for u in _users(L, a)]),
+    "getusergamedaypoints": ("int", lambda L, a: _user(L, a)["gameday_points"][_gameday(L, a)]),
+    "getmultiusergamedaypoints": ("[PlayerPoints]", lambda L, a: [
+        dict(userid=u["id"], points=u["gameday_points"][_gameday(L, a)]) for u in _users(L, a)]),
     "getlatestgameday": ("int", lambda L, a: L.GAMEDAY),
     "getlatestgamedayid": ("int", lambda L, a: _find(L.GAMEDAYS, L.GAMEDAY, "gameday", "gameday")["id"]),
     "getcomputernews": ("[NewsItem]", _computernews),
     "communityexists": ("boolean", lambda L, a: int(a["communityid"]) == L.COMMUNITY["id"]),
     "getclubs": ("[Club]", lambda L, a: L.CLUBS),
-    "getplayersbyclubid": ("[Player]", lambda L, a: [_p(L, p) for p in L.PLAYERS if p["club"] == _club(L, a["clubid"])["id"]]),
+    "getplayersbyclubid": ("[Player]", lambda L, a: [_p(L, p) for p in L.PLAYERS
+                                                     if p["club"] == _club(L, a["clubid"])["id"]]),
+    # the league has one id per player, so the external (sportal.de) id is that id
     "getplayerssportaldeid": ("int", lambda L, a: _player(L, a["playerid"])["id"]),
     "getplayerbysportaldeid": ("int", lambda L, a: _player(L, a["sportaldeid"])["id"]),
     "getplayersbyuserid": ("[Player]", lambda L, a: [_p(L, p) for p in _team(L, _user(L, a))]),
     "getplayersinfobyuserid": ("[PlayerInfo]", lambda L, a: [_info(L, p) for p in _team(L, _user(L, a))]),
-    "getpartnerranking": ("[User]", lambda L, a: _rank(L, L.USERS, lambda u: u["points"])),
-    "getlastpartnerranking": ("[User]", lambda L, a: _rank(L, L.USERS, lambda u: u["gameday_points"][L.GAMEDAY])),
-    "getserviceranking": ("[User]", lambda L, a: _rank(L, [u for u in L.USERS if u["service"]], lambda u: u["points"])),
+    "getpartnerranking": ("[User]", lambda L, a: _rank(L.USERS, lambda u: u["points"])),
+    "getlastpartnerranking": ("[User]", lambda L, a: _rank(L.USERS, lambda u: u["gameday_points"][L.GAMEDAY])),
+    "getserviceranking": ("[User]", lambda L, a: _rank([u for u in L.USERS if u["service"]], lambda u: u["points"])),
     "signupservice": ("boolean", lambda L, a: _set(_user(L, a), "service", True)),
     "getserviceexpirationdate": ("string", lambda L, a: _season_end(L) if _user(L, a)["service"] else ""),
     "getregisteredusers": ("[int]", lambda L, a: [u["id"] for u in L.USERS if u["service"]]),
     "postcommunitynews": ("boolean", lambda L, a: _news(L, a["headline"], a["content"],
                                                        _community(L, a["communityid"])["id"], None)),
-    "postusernews": ("boolean", lambda L, a: _news(L, a["headline"], a["content"], L.COMMUNITY["id"], _user(L, a)["id"])),
+    "postusernews": ("boolean", lambda L, a: _news(L, a["headline"], a["content"], L.COMMUNITY["id"],
+                                                  _user(L, a)["id"])),
     "postmultiusernews": ("boolean", lambda L, a: all([_news(L, a["headline"], a["content"], L.COMMUNITY["id"], u["id"])
                                                        for u in _users(L, a)])),
     "postadminnews": ("boolean", lambda L, a: _news(L, a["headline"], a["content"], None, None)),
@@ -241,25 +258,26 @@ OPS = {
     "getusertransfers": ("[TransferItem]", lambda L, a: _transfers(L, a, ("from", "to"))),
     "getplayersbought": ("[TransferItem]", lambda L, a: _transfers(L, a, ("to",))),
     "getplayerssold": ("[TransferItem]", lambda L, a: _transfers(L, a, ("from",))),
-    "getuserscurrentlineup": ("[Playerlineup]", lambda L, a: (lambda u: _line(L, u, u["lineup"], L.GAMEDAY))(_user(L, a))),
-    "getuserslineupbygameday": ("[Playerlineup]", lambda L, a: (lambda u: _line(L, u, u["lineup"], _g(L, a)))(_user(L, a))),
+    "getuserscurrentlineup": ("[Playerlineup]", lambda L, a: _own(L, a, "lineup", True)),
+    "getuserslineupbygameday": ("[Playerlineup]", lambda L, a: _own(L, a, "lineup")),
     "getalluserscurrentlineup": ("[Playerlineup]", lambda L, a: _user(L, a) and [
         x for u in L.USERS for x in _line(L, u, u["lineup"], L.GAMEDAY)]),
     "getalluserslineupbygameday": ("[Playerlineup]", lambda L, a: _user(L, a) and [
-        x for u in L.USERS for x in _line(L, u, u["lineup"], _g(L, a))]),
-    "getplayergamedaypoints": ("int", lambda L, a: _player(L, a["playerid"])["gameday_points"][_g(L, a)]),
-    "getplayergamedaystatistics": ("TradableMatchStats", lambda L, a: dict(
-        playerid=_player(L, a["playerid"])["id"], gameday=_g(L, a), points=_player(L, a["playerid"])["gameday_points"][_g(L, a)])),
+        x for u in L.USERS for x in _line(L, u, u["lineup"], _gameday(L, a))]),
+    "getplayergamedaypoints": ("int", lambda L, a: _player(L, a["playerid"])["gameday_points"][_gameday(L, a)]),
+    "getplayergamedaystatistics": ("TradableMatchStats", _stats),
     "getquote": ("int", lambda L, a: _player(L, a["playerid"])["quote"]),
-    "getuseridsbyplayer": ("[int]", lambda L, a: [u["id"] for u in L.USERS if _player(L, a["player"])["id"] in u["players"]]),
-    "getwatchlistsbyplayer": ("[int]", lambda L, a: _player(L, a["player"]) and []),
-    "getusersplayerbygameday": ("[Playerlineup]", lambda L, a: (lambda u: _line(L, u, u["players"], _g(L, a)))(_user(L, a))),
-    "getmultiusersplayerbygameday": ("[[Playerlineup]]", lambda L, a: [_line(L, u, u["players"], _g(L, a)) for u in _users(L, a)]),
-    "getbestlineupbygameday": ("[Playerscore]", lambda L, a: _best(L, _g(L, a))),
+    "getuseridsbyplayer": ("[int]", lambda L, a: [u["id"] for u in L.USERS
+                                                  if _player(L, a["player"])["id"] in u["players"]]),
+    "getwatchlistsbyplayer": ("[int]", lambda L, a: _player(L, a["player"]) and []),  # the league keeps no watch lists
+    "getusersplayerbygameday": ("[Playerlineup]", lambda L, a: _own(L, a, "players")),
+    "getmultiusersplayerbygameday": ("[[Playerlineup]]", lambda L, a: [_line(L, u, u["players"], _gameday(L, a))
+                                                                       for u in _users(L, a)]),
+    "getbestlineupbygameday": ("[Playerscore]", lambda L, a: _best(L, _gameday(L, a))),
 }
 # the ...id forms take gameday_id where the others take gameday; _gameday reads either
-for _op in ["getusergamedaypoints", "getmultiusergamedaypoints", "getuserslineupbygameday", "getplayergamedaystatistics",
-            "getusersplayerbygameday", "getmultiusersplayerbygameday"]:
+for _op in ["getusergamedaypoints", "getmultiusergamedaypoints", "getuserslineupbygameday",
+            "getplayergamedaystatistics", "getusersplayerbygameday", "getmultiusersplayerbygameday"]:
     OPS[_op + "id"] = OPS[_op]
 OPS["getplayersbyclubidinclretired"] = OPS["getplayersbyclubid"]  # the league has no retired players
 
@@ -269,8 +287,8 @@ def answer(body, league):
     try:
         try:
             op, args = _request(body)
-        except ET.ParseError:
-            raise Fault("request is not well-formed XML")
+        except (ET.ParseError, StopIteration, IndexError):
+            raise Fault("not a SOAP request")
         if op not in OPS:
             raise Fault("unknown operation %s" % op)
         t, f = OPS[op]
@@ -283,4 +301,4 @@ def answer(body, league):
         return 200, _envelope("<%sResponse>%s</%sResponse>" % (op, _enc("return", t, result), op))
     except Fault as e:
         return 500, _envelope("<SOAP-ENV:Fault><faultcode>SOAP-ENV:Client</faultcode><faultstring>%s</faultstring>"
-                              "</SOAP-ENV:Fault>" % escape(str(e)))
+                              "<detail/></SOAP-ENV:Fault>" % escape(str(e)))

@@ -20,7 +20,7 @@ public class SoapTests
 			s.getusersfirstnameAsync(502);
 			Assert.True(hecho.WaitOne(10000));
 			Assert.Equal("Lucía", nombre);
-			Assert.ThrowsAny<SoapException>(() => s.getlogin(999));
+			Assert.Throws<SoapException>(() => s.getlogin(999));
 		}
 	}
 }

@@ -14,13 +14,19 @@ static class Program
 	{
 		Type t = typeof(soapservicewsdl);
 		MethodInfo m = a.Length < 2 ? null : t.GetMethods().FirstOrDefault(x => x.Name == a[1] && x.IsDefined(typeof(SoapRpcMethodAttribute), false));
-		if (m == null || m.GetParameters().Length != a.Length - 2 || !new[] { "sync", "begin", "async" }.Contains(a[0]))
+		object[] args = null;
+		try
+		{
+			if (m != null && m.GetParameters().Length == a.Length - 2 && new[] { "sync", "begin", "async" }.Contains(a[0]))
+				args = m.GetParameters().Select((p, i) => Parse(a[i + 2], p.ParameterType)).ToArray();
+		}
+		catch (FormatException) { }
+		if (args == null)
 		{
 			Console.Error.WriteLine("usage: mono soap.exe sync|begin|async OPERATION ARG...  (an ArrayOfUserid as 501,502)");
 			return 2;
 		}
 		var c = new soapservicewsdl();
-		object[] args = m.GetParameters().Select((p, i) => Parse(a[i + 2], p.ParameterType)).ToArray();
 		Type[] types = m.GetParameters().Select(p => p.ParameterType).ToArray();
 		try
 		{
