@@ -14,7 +14,7 @@ namespace UnityEngine
 	public static class Engine
 	{
 		public static Action<string> SceneBuilder;
-		public static float deltaTime = 1f / 30f;
+		const float deltaTime = 1f / 30f;
 		internal static float time;
 		static int frameCount;
 		internal static bool building;

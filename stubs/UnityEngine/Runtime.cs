@@ -33,8 +33,7 @@ namespace UnityEngine
 	{
 		static readonly Dictionary<string, string> values = new Dictionary<string, string>();
 		public static bool HasKey(string key) { return values.ContainsKey(key); }
-		public static string GetString(string key) { return GetString(key, string.Empty); }
-		public static string GetString(string key, string defaultValue) { string v; return values.TryGetValue(key, out v) ? v : defaultValue; }
+		public static string GetString(string key) { string v; return values.TryGetValue(key, out v) ? v : string.Empty; }
 		public static void SetString(string key, string value) { values[key] = value; }
 		public static void DeleteAll() { values.Clear(); }
 	}
