@@ -90,8 +90,9 @@ public class Vender : MonoBehaviour
 
         try
         {
-            // Warnings are read from the session's stored document, not from this response. Any
+            // Warnings are read from this response, loaded into the session's document. Any
             // error while reading them is ignored.
+            b._htmlDoc.LoadHtml(redflame.response.Text);
             foreach (HtmlAgilityPack.HtmlNode srcNode in b._htmlDoc.DocumentNode.Descendants("div"))
             {
                 if (srcNode.Attributes.AttributesWithName("class").Count() > 0)

@@ -81,10 +81,13 @@ public class MarketTests
 	{
 		using (Juego j = Dentro("Vender"))
 		{
-			Juego.Ve(j.Hacer("set Vender/Lista/0/Precio value 3000000", "press Vender/Lista/0 Ofertar",
-				"set Vender/Lista/Quitar1015/Precio value 5100000", "press Vender/Lista/Quitar1015 Modificar", "show Vender"),
-				"[activity] Enviando Datos...", "Quitar1015", "Nombre \"Nacho Roldán\"", "Precio value=\"5100000\"",
+			string s = j.Hacer("set Vender/Lista/2/Precio value 4000000", "press Vender/Lista/2 Ofertar",
+				"set Vender/Lista/0/Precio value 3000000", "press Vender/Lista/0 Ofertar",
+				"set Vender/Lista/Quitar1015/Precio value 5100000", "press Vender/Lista/Quitar1015 Modificar", "show Vender");
+			Juego.Ve(s, "[activity] Enviando Datos...", "[alert] El precio de Iker Ruiz está por debajo de su valor de mercado (5.400.000 €).",
+				"Quitar1015", "Nombre \"Nacho Roldán\"", "Precio value=\"5100000\"",
 				"Quitar1001", "Nombre \"Álvaro Ortega\"", "Valor \"2.150.000 €\"", "Precio value=\"3000000\"");
+			Assert.DoesNotContain("Quitar1003", s);
 		}
 	}
 
