@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Security;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using UnityEngine;
 
@@ -28,6 +31,11 @@ public static class Programa
 	public static void Iniciar(string idioma)
 	{
 		Localization.language = idioma;
+		// The device's trusted roots, and the certificate that SSL_CERT_FILE names (the stand-in server's) beside them.
+		string pem = Environment.GetEnvironmentVariable("SSL_CERT_FILE");
+		string raiz = pem == null ? null : new X509Certificate2(pem).GetCertHashString();
+		ServicePointManager.ServerCertificateValidationCallback = (s, c, cadena, errores) => errores == SslPolicyErrors.None
+			|| (errores == SslPolicyErrors.RemoteCertificateChainErrors && c.GetCertHashString() == raiz);
 		Engine.SceneBuilder = Escenas.Construir;
 		Engine.LoadScene("Login");
 		Correr();

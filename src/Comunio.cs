@@ -303,7 +303,7 @@ else
 			w.AddField("pass",pass);
 			w.AddField("action","login");
 
-			WWW www=new WWW("http://www.comunio.es/login.phtml",w);
+			WWW www=new WWW("https://www.comunio.es/login.phtml",w);
 			yield return www;
 		}
 
@@ -351,7 +351,7 @@ else
 		w.AddField("login",username);
 		w.AddField("pass",pass);
 		w.AddField("action","login");
-		var request = new HTTP.Request("http://www.comunio.es/login.phtml", w);
+		var request = new HTTP.Request("https://www.comunio.es/login.phtml", w);
 		request.enableCookies=true;
 		request.headers.Add("cookies",cookies);
 		request.Send();

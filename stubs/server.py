@@ -1,11 +1,16 @@
 # Stand-in for the web servers the app names (comunio.es, comuniazo.com, datos.gardafen.com, resultados-futbol.com), used as the HTTP proxy.
+# https is answered through the proxy's tunnel (CONNECT) under a self-signed certificate for www.comunio.es, made on the
+# first start as comunio.pem beside this file: the host trusts it when SSL_CERT_FILE names it.
 import datetime
 import html
 import json
 import os
 import random
 import secrets
+import ssl
+import subprocess
 import sys
+import tempfile
 import threading
 import unicodedata
 import urllib.parse
@@ -447,11 +452,41 @@ def route(method, host, path, q, f, uid):
     return 404, H, page("<h1>404 No encontrado</h1>"), []
 
 
+def certificate():
+    """The stand-in's certificate and key for www.comunio.es, in one file, made with openssl when missing."""
+    pem = os.path.join(os.path.dirname(os.path.abspath(__file__)), "comunio.pem")
+    if not os.path.exists(pem):
+        with tempfile.TemporaryDirectory() as d:
+            cert, key = os.path.join(d, "cert.pem"), os.path.join(d, "key.pem")
+            subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650", "-keyout", key,
+                            "-out", cert, "-subj", "/CN=www.comunio.es", "-addext", "subjectAltName=DNS:www.comunio.es"],
+                           check=True, capture_output=True)
+            with open(cert) as c, open(key) as k, open(pem + ".tmp", "w") as out:
+                out.write(c.read() + k.read())
+            os.replace(pem + ".tmp", pem)
+    tls = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+    tls.load_cert_chain(pem)
+    return tls
+
+
 class Handler(BaseHTTPRequestHandler):
     protocol_version = "HTTP/1.1"
+    tls = None
 
     def log_message(self, *a):
         pass
+
+    def do_CONNECT(self):
+        """An https request through the proxy: the tunnel's TLS ends here, then its requests are answered as the others."""
+        self.send_response(200)
+        self.end_headers()
+        try:
+            self.request = self.tls.wrap_socket(self.connection, server_side=True)
+        except (ssl.SSLError, OSError):  # the client refused the certificate
+            self.close_connection = True
+            return
+        self.setup()
+        self.close_connection = False
 
     def handle_one(self):
         url = urllib.parse.urlsplit(self.path)
@@ -469,6 +504,12 @@ class Handler(BaseHTTPRequestHandler):
             body = self.rfile.read(int(self.headers.get("Content-Length") or 0))
         f = form(body, self.headers.get("Content-Type", "")) if self.command == "POST" else {"prices": {}, "choices": set()}
         f["raw"] = body
+        if self.command == "POST" and host == "comunio.es" and url.path == "/login.phtml" and not isinstance(self.request, ssl.SSLSocket):
+            self.send_response(301)  # the login is taken over https only
+            self.send_header("Location", "https://www.comunio.es/login.phtml")
+            self.send_header("Content-Length", "0")
+            self.end_headers()
+            return
         c = SimpleCookie()
         try:
             c.load(self.headers.get("Cookie", ""))
@@ -495,6 +536,7 @@ class Handler(BaseHTTPRequestHandler):
 
 
 def serve(port=0):
+    Handler.tls = certificate()
     server = ThreadingHTTPServer(("127.0.0.1", port), Handler)
     server.daemon_threads = True
     thread = threading.Thread(target=server.serve_forever, daemon=True)

@@ -24,6 +24,7 @@ public sealed class Juego : IDisposable
 		servidor = Process.Start(new ProcessStartInfo("python3", "stubs/server.py 0")
 			{ WorkingDirectory = Raiz, UseShellExecute = false, RedirectStandardOutput = true });
 		Puerto = int.Parse(servidor.StandardOutput.ReadLine().Split(':')[1]);
+		Environment.SetEnvironmentVariable("SSL_CERT_FILE", Path.Combine(Raiz, "stubs", "comunio.pem"));
 		WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Puerto);
 		Engine.Reset();
 		Comunio.instance = null;
