@@ -360,6 +360,9 @@ else
 		{
 			yield return null;
 		}
+		// A request that failed with no answer is read as an empty page.
+		if (request.response==null)
+			request.response=new HTTP.Response();
 
 		if (HTTP.Request.cookies.GetCookies(new System.Uri("http://www.comunio.es")).Count>0)
 		{

@@ -1,3 +1,4 @@
+using System.Net;
 using UnityEngine;
 using Xunit;
 
@@ -25,6 +26,13 @@ public class LoginTests
 		{
 			Assert.Contains("[alert] Su contraseña no coincide [Aceptar]", j.Entrar("demo", "otra"));
 			Assert.Contains("[alert] Sus datos son incorrectos [Aceptar]", j.Entrar("nadie", "otra"));
+			Assert.Equal("Login", Application.loadedLevelName);
+		}
+		// the login's request gets no answer (the site's certificate is refused): the can't-connect alert
+		using (Juego j = new Juego())
+		{
+			ServicePointManager.ServerCertificateValidationCallback = null;
+			Assert.Contains("[alert] En este momento no es posible conectarse.", j.Entrar());
 			Assert.Equal("Login", Application.loadedLevelName);
 		}
 	}
