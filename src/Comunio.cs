@@ -734,7 +734,8 @@ public void UserTeam(int id)
 		b.Get ("http://www.comunio.es/"+uurl);
 		myteam = DigestUserTeam (b._htmlDoc.DocumentNode.Descendants ("body").First());
 		Alerta(b._htmlDoc.DocumentNode.Descendants("body").First());
-		GetAlineacion();
+		if (myteam.Count>0)
+			GetAlineacion();
 	}
 
 	private List<Player> DigestUserTeam(HtmlNode node)

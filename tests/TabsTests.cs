@@ -22,6 +22,11 @@ public class TabsTests
 				"Nombre \"Hugo Rivas\"", "Estado \"DUDOSO\"", "Nombre \"Jorge Ibáñez\"", "Posicion \"DEL\"",
 				// the bench after the eleven
 				"Nombre \"Sergio Moreno\"", "Nombre \"Nacho Roldán\"", "Tactica \"442\"", "PuntosEquipo \"57\"");
+			// the session gone, the team page holds no players: the tab answers once, and the team stays empty
+			Comunio.instance.myteam.Clear();
+			Comunio.instance.b.Cookies = new System.Net.CookieCollection();
+			Assert.DoesNotContain("error", j.Hacer("press ControlGUI Alineacion"));
+			Assert.Empty(Comunio.instance.myteam);
 		}
 	}
 
