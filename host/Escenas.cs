@@ -139,6 +139,7 @@ public static class Escenas
 		Contacto ct = Objeto("Contacto").AddComponent<Contacto>();
 		ct.emailContacto = "contacto@example.com";
 		ct.asunto = "Contacto";
+		ct.mensaje = string.Empty;
 		ct.panel = Tarjeta<UISprite>("PanelContacto", 800);
 		ct.mc = Vista<MultiCuentas>(ct.panel.gameObject, "Cuentas", Fila("Cuenta", "Nombre"));
 		ct.contactar = Tarjeta<UISprite>("Contactar", 0).gameObject;

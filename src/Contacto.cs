@@ -16,8 +16,8 @@ public class Contacto : MonoBehaviour {
 
 	public void Contact(){
 		Application.OpenURL("mailto:"+emailContacto+
-		                    "?subject="+asunto+
-		                    "&body="+mensaje);
+		                    "?subject="+System.Uri.EscapeDataString(asunto)+
+		                    "&body="+System.Uri.EscapeDataString(mensaje));
 	}
 
 	public void AbrirPanel(){

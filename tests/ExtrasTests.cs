@@ -65,6 +65,8 @@ public class ExtrasTests
 			Juego.Ve(j.Hacer("press Contacto Contact", "press Contacto ContactoAndroid"),
 				"[url] mailto:contacto@example.com?subject=Contacto&body=",
 				"[share] ComuManager Ultimate: Hola! Estoy jugando a ComuManager Ultimate");
+			Assert.Contains("[url] mailto:contacto@example.com?subject=Hola%20%26%20adi%C3%B3s&body=L%C3%ADnea%3F%20s%C3%AD",
+				j.Hacer("set Contacto asunto Hola & adiós", "set Contacto mensaje Línea? sí", "press Contacto Contact"));
 		}
 	}
 
