@@ -75,11 +75,12 @@ _actual.puja=Inputprecio.value;
 		BrowserSession b =Comunio.instance.b;
 
 		// The bid of every market item in the grid is written into the form, not only the current
-		// player's.
+		// player's; the current player's goes last, so a player listed twice takes the new price.
 		foreach(DatosMercado d in gridContenedor.GetComponentsInChildren<DatosMercado>())
 		{
 		b.FormElements["price["+d.id.ToString()+"]"]=d.puja;
 		}
+		b.FormElements["price["+_actual.id.ToString()+"]"]=_actual.puja;
 	
 		WWWForm form= new WWWForm();
 
@@ -102,8 +103,9 @@ Debug.Log("Peticion Lanzada");
 
 Debug.Log("Peticion finalizada");
 
-		// The page is posted again through the session so the response can be parsed for warnings.
-		b.Post("http://www.comunio.es/placeOffers.phtml");
+		// The request's answer (none when it failed) is loaded into the session's document so it can be
+		// parsed for warnings.
+		b._htmlDoc.LoadHtml(w.response==null ? string.Empty : w.response.Text);
 			
 	foreach (HtmlNode link in b._htmlDoc.DocumentNode.Descendants("div"))
 			{

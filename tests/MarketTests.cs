@@ -41,6 +41,9 @@ public class MarketTests
 			Assert.DoesNotContain("[alert]", s);
 			Assert.Contains("[alert] La oferta por Nacho Vidal está por debajo de su valor de mercado (2.600.000 €). [Aceptar]",
 				j.Hacer("press Comprar/Lista/2 Abrir", "set FichaVender/Precio value 1000", "press FichaVender/Ofertar Ofertar"));
+			// a new bid from the market's row for a player I bid on already: the new price, not the old one
+			Juego.Ve(j.Hacer("press Comprar/Lista/0 Abrir", "set FichaVender/Precio value 3000000", "press FichaVender/Ofertar Ofertar",
+				"show Comprar"), "MiPuja", "Nombre \"Marcos Cano\"", "Puja \"3000000\"");
 		}
 	}
 
