@@ -26,9 +26,8 @@ NotificationCenter.AlertExit("Want to leave Comumanager Ultimate?","Yes","No, th
 }
 
 
-// GetKey is true every frame the key is held, so this can request the prompt on each of those
-// frames.
-if (Input.GetKey (KeyCode.Menu)||Input.GetKey (KeyCode.Home)) {
+// GetKeyDown is true only on the frame the key goes down, so a held key asks once.
+if (Input.GetKeyDown (KeyCode.Menu)||Input.GetKeyDown (KeyCode.Home)) {
 if(Localization.language=="Spanish"){
 NotificationCenter.AlertExit("¿Desea salir de Comumanager Ultimate?","Si","No, gracias");
 }

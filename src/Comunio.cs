@@ -91,7 +91,7 @@ public static Comunio instance;
 		{
 			PlayerPrefs.SetString("extras",extras.text);
 		}
-		ss=extras.text;
+		ss=PlayerPrefs.GetString("extras");
 		string[] points=ss.Split(".".ToCharArray()[0]);
 		foreach(string point in points)
 		{
@@ -503,7 +503,7 @@ else
 		headers.Add("Host","www.comuniazo.com");
 		headers.Add("Referer","http://www.comuniazo.com/comunio/dinero");
 		headers.Add("X-Requested-With","XMLHttpRequest");
-		WWW w=new WWW("http://www.comuniazo.com/ajax/dinero.php?user="+username+"&dinero=20000000&token=",null,headers);
+		WWW w=new WWW("http://www.comuniazo.com/ajax/dinero.php?user="+System.Uri.EscapeDataString(username)+"&dinero=20000000&token=",null,headers);
 		yield return w;
 
 		SimpleJSON.JSONNode N=SimpleJSON.JSON.Parse(w.text);
@@ -552,8 +552,9 @@ else
 		newspage=0;
 		noticias.Clear();
 		b.Get("http://www.comunio.es/team_news.phtml");
-		DigestNewsPage(b._htmlDoc.DocumentNode.Descendants("body").First());
-		Alerta(b._htmlDoc.DocumentNode.Descendants("body").First());
+		HtmlNode body=b._htmlDoc.DocumentNode.Descendants("body").First();
+		DigestNewsPage(body);
+		Alerta(body);
 	}
 
 	[ContextMenu("Mas Noticias")]
@@ -565,8 +566,9 @@ else
 		b.FormElements.Add("first_news",(newspage*10).ToString());
 		b.FormElements.Add("newsAction","reload");
 		b.Post("http://www.comunio.es/team_news.phtml");
-		DigestNews(b._htmlDoc.DocumentNode);
-		Alerta(b._htmlDoc.DocumentNode);
+		HtmlNode documento=b._htmlDoc.DocumentNode;
+		DigestNews(documento);
+		Alerta(documento);
 	}
 
 	private void DigestNewsPage(HtmlNode node)
@@ -626,9 +628,11 @@ else
 		}
 		if (Application.loadedLevelName!="GamePlay")
 		{
+			int pagina=newspage;
 			if (onceideal.Count==0)
 			MoreNews();
-			if ((onceideal.Count!=0)||(newspage>=5))
+			// Only the last page read asks for the scene.
+			if ((newspage==pagina)&&((onceideal.Count!=0)||(newspage>=5)))
 			Application.LoadLevel("GamePlay");
 		}
 NotificationCenter.HideActivity();

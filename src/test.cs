@@ -12,9 +12,11 @@ public class test : MonoBehaviour
 	/// </summary>
 	IEnumerator Start () 
 	{
-		WWW www = new WWW(url);
-		yield return www;
-		print (www.text);
+		using (WWW www = new WWW(url))
+		{
+			yield return www;
+			print (www.text);
+		}
 
 	}
 }

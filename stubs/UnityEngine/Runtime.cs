@@ -21,7 +21,7 @@ namespace UnityEngine
 		/// <summary>Holds the key down during the next frame (the host's key command).</summary>
 		public static void Press(KeyCode key) { held.Add(key); }
 		internal static void EndFrame() { held.Clear(); }
-		public static bool GetKey(KeyCode key) { return held.Contains(key); }
+		public static bool GetKeyDown(KeyCode key) { return held.Contains(key); }
 		public static bool GetKeyUp(KeyCode key) { return held.Contains(key); }
 	}
 

@@ -21,7 +21,7 @@ namespace UnityEngine
 	}
 
 	/// <summary>The download runs when the object is made, so isDone is true from then on.</summary>
-	public class WWW
+	public class WWW : IDisposable
 	{
 		public readonly string url;
 		public string text = string.Empty;
@@ -77,5 +77,8 @@ namespace UnityEngine
 		}
 
 		public Texture2D texture { get { return new Texture2D(bytes); } }
+
+		/// <summary>Nothing stays open: the download ended in the constructor.</summary>
+		public void Dispose() { }
 	}
 }
