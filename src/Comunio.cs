@@ -106,7 +106,6 @@ public static Comunio instance;
 					extrap.Add(p.name,p);
 			}
 		}
-		string sps=PlayerPrefs.GetString("extras");
 	}
 
 	public string GetPlayerPos(string name)
@@ -270,12 +269,12 @@ else
 							}
 					}
 
-					foreach (HtmlNode div2 in div.Descendants("tr"))
+					foreach (HtmlNode tr in div.Descendants("tr"))
 					{
 						int i=0;
 						string nplayer=string.Empty;
 						int nscore=0;
-						foreach (HtmlNode td in div2.Descendants("td"))
+						foreach (HtmlNode td in tr.Descendants("td"))
 						{
 							if (i==1)
 							nplayer=td.InnerText.Trim();
@@ -602,10 +601,9 @@ else
 			if (n.Attributes.AttributesWithName("class").Count()>0)
 			if (n.Attributes.AttributesWithName("class").First().Value=="newsheader")
 			{
-				HtmlNode header=n;
-				string[] datosoj=Parser.ReplaceEntities(n.InnerText).Split("-".ToCharArray()[0]);
-				string sfecha=datosoj[0];
-				string autorasunto=datosoj[1];
+				string[] cabecera=Parser.ReplaceEntities(n.InnerText).Split("-".ToCharArray()[0]);
+				string sfecha=cabecera[0];
+				string autorasunto=cabecera[1];
 				string[] datos=autorasunto.Split(">".ToCharArray()[0]);
                 item.fecha=Parser.RemoveSpecialChars(sfecha).Trim().Replace(".","/");
 				item.author=datos[0];
@@ -745,26 +743,26 @@ public void UserTeam(int id)
 	private List<Player> DigestUserTeam(HtmlNode node)
 	{
 		alineadost.Clear ();
-		foreach (HtmlNode div in node.Descendants("td"))
+		foreach (HtmlNode td in node.Descendants("td"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes.AttributesWithName("class").First().Value=="name_cont")
-				alineadost.Add (div.InnerText.Trim());
+			if (td.Attributes.AttributesWithName("class").Count()>0)
+				if (td.Attributes.AttributesWithName("class").First().Value=="name_cont")
+				alineadost.Add (td.InnerText.Trim());
 		}
 
 		bool guardaextras = false;
 		List<Player> team = new List<Player> ();
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes.AttributesWithName("class").First().Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes.AttributesWithName("class").First().Value=="tablecontent03")
 			{
-				foreach (HtmlNode tr in div.Descendants("tr"))
+				foreach (HtmlNode tr in table.Descendants("tr"))
 				{
-					var clubn=tr.Descendants("td");
-					var club=clubn.ToArray();
+					var tds=tr.Descendants("td");
+					var celdas=tds.ToArray();
 					int i=0;
-					if ((clubn.Count()>5)&&(int.TryParse(club[5].InnerText,out i)))
+					if ((tds.Count()>5)&&(int.TryParse(celdas[5].InnerText,out i)))
 					{
 						Player p=new Player();
 						try
@@ -774,11 +772,11 @@ public void UserTeam(int id)
 						catch
 						{
 						}
-						p.name=club[2].InnerText.Trim();
-						p.id=int.Parse(club[1].Descendants("img").First().Attributes.AttributesWithName("src").First().Value.Split("/".ToCharArray()[0])[3].Replace(".gif",string.Empty));
-						p.quote=int.Parse(club[4].InnerText.Replace(".",string.Empty));
-						p.points=int.Parse(club[5].InnerText);
-						p.position=PlayerPosition(club[6].InnerText);
+						p.name=celdas[2].InnerText.Trim();
+						p.id=int.Parse(celdas[1].Descendants("img").First().Attributes.AttributesWithName("src").First().Value.Split("/".ToCharArray()[0])[3].Replace(".gif",string.Empty));
+						p.quote=int.Parse(celdas[4].InnerText.Replace(".",string.Empty));
+						p.points=int.Parse(celdas[5].InnerText);
+						p.position=PlayerPosition(celdas[6].InnerText);
 						if (p.position==Position.undef)
 							{
 							p.position=PlayerPosition(GetPlayerPos(p.name));
@@ -806,17 +804,17 @@ public void UserTeam(int id)
 		mercadotot.Clear();
 		bool guardaextras = false;
 		List<Player> team = new List<Player> ();
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes.AttributesWithName("class").First().Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes.AttributesWithName("class").First().Value=="tablecontent03")
 				{
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
-						var clubn=tr.Descendants("td");
-						var club=clubn.ToArray();
+						var tds=tr.Descendants("td");
+						var celdas=tds.ToArray();
 						int i=0;
-						if ((clubn.Count()>5)&&(int.TryParse(club[4].InnerText,out i)))
+						if ((tds.Count()>5)&&(int.TryParse(celdas[4].InnerText,out i)))
 						{
 							Player p=new Player();
 							try
@@ -827,10 +825,10 @@ public void UserTeam(int id)
 							{
 							
 							}
-							p.name=club[0].InnerText.Trim();
-							p.quote=int.Parse(club[2].InnerText.Replace(".",string.Empty));
-							p.points=int.Parse(club[4].InnerText);
-							p.position=PlayerPosition(club[7].InnerText);
+							p.name=celdas[0].InnerText.Trim();
+							p.quote=int.Parse(celdas[2].InnerText.Replace(".",string.Empty));
+							p.points=int.Parse(celdas[4].InnerText);
+							p.position=PlayerPosition(celdas[7].InnerText);
 							if (p.position==Position.undef)
 							{
 								p.position=PlayerPosition(GetPlayerPos(p.name));
@@ -882,11 +880,11 @@ public void UserTeam(int id)
 		alineados.Clear();
 		ids.Clear();
 		tactica=b.FormElements["current_tactic"];
-		foreach (HtmlNode tr in b._htmlDoc.DocumentNode.Descendants("div"))
+		foreach (HtmlNode div in b._htmlDoc.DocumentNode.Descendants("div"))
 		{
-			if (tr.Id=="lineup_bg") 
+			if (div.Id=="lineup_bg") 
 			{
-				foreach (HtmlNode element in tr.Descendants("select"))
+				foreach (HtmlNode element in div.Descendants("select"))
 				{
 					ids.Add(Select(element));
 				}
@@ -920,8 +918,7 @@ public void UserTeam(int id)
 		foreach (HtmlNode opt in options) {
 			string selected = opt.GetAttributeValue("selected","notSelected");
 			if (!selected.Equals("notSelected")) {
-				string valu = opt.GetAttributeValue("value", opt.NextSibling.InnerText);
-				return valu;
+				return opt.GetAttributeValue("value", opt.NextSibling.InnerText);
 			}
 		}
 		return value;
@@ -930,15 +927,13 @@ public void UserTeam(int id)
 	public void GetPlayerData(Player p,string url)
 	{
 		b.Get(url);
-		foreach (HtmlNode div in b._htmlDoc.DocumentNode.Descendants("table"))
+		foreach (HtmlNode table in b._htmlDoc.DocumentNode.Descendants("table"))
 		{
-		if (div.Attributes.AttributesWithName("class").Count()>0)
-			if (div.Attributes.AttributesWithName("class").First().Value=="tablecontent03")
+		if (table.Attributes.AttributesWithName("class").Count()>0)
+			if (table.Attributes.AttributesWithName("class").First().Value=="tablecontent03")
 			{
-					int i=0;
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
-						i++;
 						if (!string.IsNullOrEmpty(tr.InnerText))
 						if (tr.InnerText.Contains("Puntos"))
 						{
@@ -1023,19 +1018,18 @@ b.Get("http://www."+domain+"/placeOffers.phtml");
 	private void DigestConPuja(HtmlNode node)
 	{
 		mercadoConPuja.Clear();
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes["class"].Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes["class"].Value=="tablecontent03")
 			{
 				int i=0;
-				foreach (HtmlNode tr in div.Descendants("tr"))
+				foreach (HtmlNode tr in table.Descendants("tr"))
 				{
 						if (i!=0)
 					{
 						PlayerExchangemarket p=new PlayerExchangemarket();
 						int j=0;
-						int numtds=tr.Descendants("td").Count();
 						foreach (HtmlNode td in tr.Descendants("td"))
 						{
 							if (j==0)
@@ -1080,13 +1074,13 @@ b.Get("http://www."+domain+"/placeOffers.phtml");
 	{
 		mercado.Clear();
 		bool guardaextras = false;
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes["class"].Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes["class"].Value=="tablecontent03")
 				{
 					int i=0;
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
 						if (i!=0)
 						{
@@ -1234,13 +1228,13 @@ b.Get("http://www."+domain+"/putOnExchangemarket.phtml");
 	{
 		mercadoEnVenta.Clear();
 		bool guardaextras = false;
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes["class"].Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes["class"].Value=="tablecontent03")
 				{
 					int i=0;
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
 						if (i!=0)
 						{
@@ -1332,13 +1326,13 @@ b.Get("http://www."+domain+"/putOnExchangemarket.phtml");
 	{
 		mercadovender.Clear();
 		bool guardaextras = false;
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes["class"].Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes["class"].Value=="tablecontent03")
 				{
 					int i=0;
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
 						if (i!=0)
 						{
@@ -1467,13 +1461,13 @@ b.Get("http://www."+domain+"/exchangemarket.phtml?viewoffers_x=22");
 	{
 		conOfertas.Clear();
 		bool guardaextras = false;
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes["class"].Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes["class"].Value=="tablecontent03")
 				{
 					int i=0;
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
 						if (i!=0)
 						{
@@ -1516,15 +1510,15 @@ b.Get("http://www."+domain+"/exchangemarket.phtml?viewoffers_x=22");
 		ofertasparami.Clear();
 		mispujas.Clear();
 		int i=0;
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Attributes.AttributesWithName("class").Count()>0)
-				if (div.Attributes["class"].Value=="tablecontent03")
+			if (table.Attributes.AttributesWithName("class").Count()>0)
+				if (table.Attributes["class"].Value=="tablecontent03")
 				{
 					if (i==0)
 					{
 						int j=0;
-						foreach (HtmlNode tr in div.Descendants("tr"))
+						foreach (HtmlNode tr in table.Descendants("tr"))
 						{
 							if (j!=0)
 							{
@@ -1570,7 +1564,7 @@ b.Get("http://www."+domain+"/exchangemarket.phtml?viewoffers_x=22");
 					if (i==1)
 					{
 						int j=0;
-						foreach (HtmlNode tr in div.Descendants("tr"))
+						foreach (HtmlNode tr in table.Descendants("tr"))
 						{
 							if (j!=0)
 							{
@@ -1690,12 +1684,12 @@ b.Get("http://www."+domain+"/standings.phtml?currentweekonly_x=34");
 	private List<Clasificacion> DigestClasificacion(HtmlNode node)
 	{
 		List<Clasificacion> clasi=new List<Clasificacion>();
-		foreach (HtmlNode div in node.Descendants("table"))
+		foreach (HtmlNode table in node.Descendants("table"))
 		{
-			if (div.Id=="tablestandings")
+			if (table.Id=="tablestandings")
 			{
 					int i=0;
-					foreach (HtmlNode tr in div.Descendants("tr"))
+					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
 						if (i!=0)
 						{
