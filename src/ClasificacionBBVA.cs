@@ -45,10 +45,10 @@ StartCoroutine(_Start());
 	yield return null;
 	}
 
-	string path= w.text;
+	string xml= w.text;
 		
 		XmlDocument xdoc = new XmlDocument ();
-		xdoc.LoadXml(path);
+		xdoc.LoadXml(xml);
 		
 		XmlNodeList Competition = xdoc.GetElementsByTagName ("Competition");
 
@@ -78,7 +78,7 @@ string equipo = nodo.GetAttribute("TeamRef");
 XmlNodeList position= nodo.GetElementsByTagName("Position");
 			XmlNodeList drawn = nodo.GetElementsByTagName("Drawn");
 			XmlNodeList won = nodo.GetElementsByTagName("Won");
-			XmlNodeList pd = nodo.GetElementsByTagName("Lost");
+			XmlNodeList lost = nodo.GetElementsByTagName("Lost");
 			XmlNodeList played = nodo.GetElementsByTagName("Played");
 			XmlNodeList points = nodo.GetElementsByTagName("Points");
 			
@@ -87,7 +87,7 @@ XmlNodeList position= nodo.GetElementsByTagName("Position");
 			// the loop.
 			posicion[i]=position[0].InnerText;
 			ganados[i]=won[0].InnerText;
-			perdidos[i]=pd[0].InnerText;
+			perdidos[i]=lost[0].InnerText;
 			empatados[i]=drawn[0].InnerText;
 			jugados[i]=played[0].InnerText;
 			puntos[i]=points[0].InnerText;

@@ -84,9 +84,9 @@ _actual.puja=Inputprecio.value;
 	
 		WWWForm form= new WWWForm();
 
-				foreach (string ss in b.FormElements.Keys)
+				foreach (string campo in b.FormElements.Keys)
 		{
-form.AddField(ss,b.FormElements[ss]);
+form.AddField(campo,b.FormElements[campo]);
 
 		}
 Debug.Log("Antes de lanzar peticion");
@@ -107,15 +107,15 @@ Debug.Log("Peticion finalizada");
 		// parsed for warnings.
 		b._htmlDoc.LoadHtml(w.response==null ? string.Empty : w.response.Text);
 			
-	foreach (HtmlNode link in b._htmlDoc.DocumentNode.Descendants("div"))
+	foreach (HtmlNode div in b._htmlDoc.DocumentNode.Descendants("div"))
 			{
 	
-			if(link.Attributes.AttributesWithName("class").Count()>0){
+			if(div.Attributes.AttributesWithName("class").Count()>0){
 	
 				// Each div with class exactly "warning" is shown as its own alert.
-				if(link.Attributes["class"].Value=="warning")
+				if(div.Attributes["class"].Value=="warning")
 				{
-				NotificationCenter.Alert(link.InnerText,"Aceptar");
+				NotificationCenter.Alert(div.InnerText,"Aceptar");
 				}
 				
 				}

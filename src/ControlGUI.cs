@@ -231,7 +231,7 @@ public class ControlGUI : MonoBehaviour
 		}
 		// Only when the market list is empty does the buy view get opened and loaded; otherwise
 		// the market keeps the sub-view and list it already had.
-		if( Comunio.instance.mercado.Count == 00 )
+		if( Comunio.instance.mercado.Count == 0 )
 		{
 			Comprar();
 		}

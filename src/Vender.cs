@@ -67,23 +67,23 @@ public class Vender : MonoBehaviour
 
         WWWForm form = new WWWForm();
 
-        foreach (string ess in b.FormElements.Keys)
+        foreach (string campo in b.FormElements.Keys)
         {
             // Entries with null values are left out of the form.
-            if (b.FormElements[ess] != null)
+            if (b.FormElements[campo] != null)
             {
-                form.AddField(ess, b.FormElements[ess]);
+                form.AddField(campo, b.FormElements[campo]);
             }
         }
 
-        HTTP.Request redflame = new HTTP.Request("http://www.comunio.es/putOnExchangemarket.phtml", form);
+        HTTP.Request request = new HTTP.Request("http://www.comunio.es/putOnExchangemarket.phtml", form);
 
-        redflame.enableCookies = true;
-        redflame.Send();
+        request.enableCookies = true;
+        request.Send();
 
 
         // Polls once per frame until the request finishes, whether it succeeded or failed.
-        while (!redflame.isDone)
+        while (!request.isDone)
         {
             yield return null;
         }
@@ -92,14 +92,14 @@ public class Vender : MonoBehaviour
         {
             // Warnings are read from this response, loaded into the session's document. Any
             // error while reading them is ignored.
-            b._htmlDoc.LoadHtml(redflame.response.Text);
-            foreach (HtmlAgilityPack.HtmlNode srcNode in b._htmlDoc.DocumentNode.Descendants("div"))
+            b._htmlDoc.LoadHtml(request.response.Text);
+            foreach (HtmlAgilityPack.HtmlNode div in b._htmlDoc.DocumentNode.Descendants("div"))
             {
-                if (srcNode.Attributes.AttributesWithName("class").Count() > 0)
+                if (div.Attributes.AttributesWithName("class").Count() > 0)
                 {
-                    if (srcNode.Attributes["class"].Value == "warning")
+                    if (div.Attributes["class"].Value == "warning")
                     {
-                        NotificationCenter.Alert(srcNode.InnerText, "Aceptar");
+                        NotificationCenter.Alert(div.InnerText, "Aceptar");
                     }
                 }
             }
@@ -110,9 +110,9 @@ public class Vender : MonoBehaviour
         NotificationCenter.HideActivity();
 
         // A UriFormatException shows no alert. Any other failure shows the not-responding message.
-        if (redflame.exception != null)
+        if (request.exception != null)
         {
-            if (redflame.exception.GetType() != typeof(System.UriFormatException))
+            if (request.exception.GetType() != typeof(System.UriFormatException))
             {
                 if (Localization.language == "Spanish")
                     NotificationCenter.Alert("Comunio no responde, intentalo de nuevo mas tarde", "Aceptar");
@@ -154,18 +154,18 @@ public class Vender : MonoBehaviour
         form.AddField("continue_x", "Modificar");
 
 
-        HTTP.Request redflame = new HTTP.Request("http://www.comunio.es/exchangemarket.phtml?viewofers_x=39", form);
-        redflame.Send();
+        HTTP.Request request = new HTTP.Request("http://www.comunio.es/exchangemarket.phtml?viewofers_x=39", form);
+        request.Send();
 
-        while (!redflame.isDone)
+        while (!request.isDone)
         {
             yield return null;
         }
         NotificationCenter.HideActivity();
 
-        if (redflame.exception != null)
+        if (request.exception != null)
         {
-            if (redflame.exception.GetType() != typeof(System.UriFormatException))
+            if (request.exception.GetType() != typeof(System.UriFormatException))
             {
                 if (Localization.language == "Spanish")
                     NotificationCenter.Alert("Comunio no responde, intentalo de nuevo mas tarde", "Aceptar");
