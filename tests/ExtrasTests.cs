@@ -6,7 +6,6 @@ using Xunit;
 /// <summary>News, overlays, contact, keys, logout, the awake screen and the Start scene's script.</summary>
 public class ExtrasTests
 {
-	// Job 18
 	[Fact]
 	public void NewsReadMoreAndPost()
 	{
@@ -25,7 +24,6 @@ public class ExtrasTests
 		}
 	}
 
-	// Job 20
 	[Fact]
 	public void OverlaysSlideInAndOutWithTheDimmer()
 	{
@@ -46,7 +44,6 @@ public class ExtrasTests
 		}
 	}
 
-	// Job 21
 	[Fact]
 	public void ContactPanelAccountsShareAndMail()
 	{
@@ -70,7 +67,6 @@ public class ExtrasTests
 		}
 	}
 
-	// Job 22
 	[Fact]
 	public void BackAndMenuKeys()
 	{
@@ -86,7 +82,6 @@ public class ExtrasTests
 			Assert.Contains("[exit?] Want to leave Comumanager Ultimate? [Yes] [No, thanks]", j.Hacer("key Escape", "key Escape"));
 	}
 
-	// Job 23
 	[Fact]
 	public void LogOutAndTheMakersSite()
 	{
@@ -101,7 +96,6 @@ public class ExtrasTests
 		}
 	}
 
-	// Job 24
 	[Fact]
 	public void ScreenKeptAwake()
 	{
@@ -113,7 +107,6 @@ public class ExtrasTests
 		}
 	}
 
-	// Job 25
 	[Fact]
 	public void StandingsScriptPrintsTheAnswer()
 	{

@@ -4,7 +4,7 @@ using Xunit;
 
 public class LoginTests
 {
-	// Job 1: news, team, community and ideal eleven are read, then GamePlay opens on the lineup. The stand-in takes the
+	// News, team, community and ideal eleven are read, then GamePlay opens on the lineup. The stand-in takes the
 	// login over https only.
 	[Fact]
 	public void LoginOpensGamePlayOnTheLineup()

@@ -11,7 +11,6 @@ public class MarketTests
 		return j;
 	}
 
-	// Job 9
 	[Fact]
 	public void MarketListsPlayersForSaleAndMyBids()
 	{
@@ -26,7 +25,7 @@ public class MarketTests
 		}
 	}
 
-	// Job 10, with its harmless mistake: a bid under the player's value
+	// With a harmless mistake: a bid under the player's value
 	[Fact]
 	public void BidForAPlayer()
 	{
@@ -47,7 +46,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 11
 	[Fact]
 	public void ChangeThenWithdrawABid()
 	{
@@ -65,7 +63,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 12
 	[Fact]
 	public void SellTabListsMyPlayersAndThoseOnTheMarket()
 	{
@@ -78,7 +75,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 13
 	[Fact]
 	public void PutAPlayerOnTheMarketAndChangeAPrice()
 	{
@@ -94,7 +90,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 14
 	[Fact]
 	public void TakeAPlayerOffTheMarket()
 	{
@@ -106,7 +101,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 15
 	[Fact]
 	public void OffersReceived()
 	{
@@ -118,7 +112,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 16
 	[Theory]
 	[InlineData("Aceptar", "Aceptada")]
 	[InlineData("Rechazar", "Rechazada")]
@@ -132,7 +125,6 @@ public class MarketTests
 		}
 	}
 
-	// Job 17
 	[Fact]
 	public void HistoryOfMyBids()
 	{

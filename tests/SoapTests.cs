@@ -4,7 +4,7 @@ using Xunit;
 
 public class SoapTests
 {
-	// Job 26: the SOAP client in its three forms against the stand-in; a fault reaches the caller.
+	// The SOAP client in its three forms against the stand-in; a fault reaches the caller.
 	[Fact]
 	public void SoapClientInItsThreeFormsAndItsFault()
 	{

@@ -10,7 +10,6 @@ public class TabsTests
 		return j;
 	}
 
-	// Job 2
 	[Fact]
 	public void LineupShowsTeamPointsStatusCrestAndTotal()
 	{
@@ -30,7 +29,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 3
 	[Fact]
 	public void OverallStandings()
 	{
@@ -43,7 +41,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 4
 	[Fact]
 	public void MatchdayStandings()
 	{
@@ -56,7 +53,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 5
 	[Fact]
 	public void ManagersMoneyAndHighestBid()
 	{
@@ -71,7 +67,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 6
 	[Fact]
 	public void RivalsTeamCardOpensAndCloses()
 	{
@@ -87,7 +82,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 7
 	[Fact]
 	public void MatchdayResultsWithCrests()
 	{
@@ -102,7 +96,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 8
 	[Fact]
 	public void LaLigaTable()
 	{
@@ -120,7 +113,6 @@ public class TabsTests
 		}
 	}
 
-	// Job 19
 	[Fact]
 	public void IdealEleven()
 	{
