@@ -759,10 +759,9 @@ public void UserTeam(int id)
 			{
 				foreach (HtmlNode tr in table.Descendants("tr"))
 				{
-					var tds=tr.Descendants("td");
-					var celdas=tds.ToArray();
+					var celdas=tr.Descendants("td").ToArray();
 					int i=0;
-					if ((tds.Count()>5)&&(int.TryParse(celdas[5].InnerText,out i)))
+					if ((celdas.Length>5)&&(int.TryParse(celdas[5].InnerText,out i)))
 					{
 						Player p=new Player();
 						try
@@ -811,10 +810,9 @@ public void UserTeam(int id)
 				{
 					foreach (HtmlNode tr in table.Descendants("tr"))
 					{
-						var tds=tr.Descendants("td");
-						var celdas=tds.ToArray();
+						var celdas=tr.Descendants("td").ToArray();
 						int i=0;
-						if ((tds.Count()>5)&&(int.TryParse(celdas[4].InnerText,out i)))
+						if ((celdas.Length>5)&&(int.TryParse(celdas[4].InnerText,out i)))
 						{
 							Player p=new Player();
 							try
