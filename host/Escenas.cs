@@ -22,7 +22,7 @@ public static class Escenas
 	static void Login()
 	{
 		Comunio c = Objeto("Comunio").AddComponent<Comunio>();
-		c.extras = new TextAsset(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "extras.txt")));
+		c.extras = new TextAsset(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(Escenas).Assembly.Location), "extras.txt")));
 		Objeto("CloseAndroid").AddComponent<CloseAndroid>();
 	}
 

@@ -36,7 +36,7 @@ public sealed class Juego : IDisposable
 
 	static string BuscarRaiz()
 	{
-		string d = AppDomain.CurrentDomain.BaseDirectory;
+		string d = Path.GetDirectoryName(typeof(Juego).Assembly.Location);
 		while (!File.Exists(Path.Combine(d, "stubs", "server.py"))) d = Path.GetDirectoryName(d.TrimEnd('/'));
 		return d;
 	}
